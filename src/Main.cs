@@ -924,5 +924,689 @@ namespace WindowsFormsApplication1
             resources.ApplyResources(this.label192, "label192");
             this.label192.Name = "label192";
         }
+        public Main()
+        {
+            InitializeComponent();
+        }
+
+        private void tbs(object sender, EventArgs e)
+        {
+        }
+
+        private void tbk(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void tbmd(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tbm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tb0C_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        private void tb0C_keydown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void tb0C_MouseMoved(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tb0C_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void radioButton9_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton8_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton11_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton10_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton3_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton6_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton5_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPage3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button2_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void ib41_MouseClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void ib41_KeyPress(object sender, KeyPressEventArgs e)
+        {
+        }
+
+        private void ib41_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void ib40hl_MouseClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void ib7C_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void ib40_KeyPress(object sender, KeyPressEventArgs e)
+        {
+        }
+
+        private void ib40_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void label47_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ib40_MouseClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void ib42_MouseClick(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void ib42_KeyPress(object sender, KeyPressEventArgs e)
+        {
+        }
+
+        private void ib42_Leave(object sender, EventArgs e)
+        {
+        }
+
+        private void label93_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void panel1_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void p_Click(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void p_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void p_MouseUp(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void dbs(object sender, EventArgs e)
+        {
+        }
+
+        private void dbk(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void dbmd(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void dbm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void radioButton13_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton12_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void label51_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label151_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label271_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label269_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tbhs(object sender, EventArgs e)
+        {
+        }
+
+        private void tbhk(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void tbhmd(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tbhm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tbls(object sender, EventArgs e)
+        {
+        }
+
+        private void tblk(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void tblmd(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tblm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tabPage6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPage10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void panel32_clik(object sender, EventArgs e)
+        {
+        }
+
+        private void label18_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label20_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label24_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label22_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void panel33_clik(object sender, EventArgs e)
+        {
+        }
+
+        private void button30_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void boxreset_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void trackBar35_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        private void trackBar35_Scrollkd(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void trackBar35_Scrollm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void trackBar37_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        private void trackBar37_Scrollkd(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void trackBar37_Scrollm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void trackBar38_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        private void trackBar38_Scrollkd(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void trackBar38_Scrollm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void trackBar34_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        private void trackBar34_Scrollkd(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void trackBar34_Scrollm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void trackBar32_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        private void trackBar32_Scrollkd(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void trackBar32_Scrollm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void trackBar33_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        private void trackBar33_Scrollkd(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void trackBar33_Scrollm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void trackBar36_Scroll(object sender, EventArgs e)
+        {
+        }
+
+        private void trackBar36_Scrollkd(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void trackBar36_Scrollm(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void pbox_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void superbaseP_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void superbaseP_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void aroundLP_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void aroundLP_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void musicLP_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void musicLP_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void aroundRP_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void aroundRP_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void musicRP_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void musicRP_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void micP_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void micP_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void centerP_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void centerP_MouseMove(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void label10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label12_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label14_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label16_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPage8_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPage7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton16_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton17_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton15_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton14_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void label8_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripLabel1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripButton3_Clickok(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripButton4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripButton6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripButton5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripButton7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripButton8_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tsLdsp_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripLabel2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripComboBox1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void toolStripComboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comm_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
+        {
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void panel17_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void redo_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void undo_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void chatp_focus_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        private void timer4_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Main_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tabControl1_Selected(object sender, TabControlEventArgs e)
+        {
+        }
+
+        private void button28_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton18_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void button27_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button26_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton19_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void button8_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void button25_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button24_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button17_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button16_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button23_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button18_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button19_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button20_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button21_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button22_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button15_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button14_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button13_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button12_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button11_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button9_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPage4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label101_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label123_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void tabPage5_Click(object sender, EventArgs e)
+        {
+        }
 }
 }
