@@ -2,6 +2,12 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using CSharpWin;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Media;
+using System.Text.RegularExpressions;
 namespace WindowsFormsApplication1
 { 
     public partial class Main : System.Windows.Forms.Form  
@@ -924,689 +930,1030 @@ namespace WindowsFormsApplication1
             resources.ApplyResources(this.label192, "label192");
             this.label192.Name = "label192";
         }
+        /// <summary>
+        /// DSP parameter table: dsp[address] is the value every control named tbXX, lbXX, ibXX or msXX shows.
+        /// </summary>
+        private readonly int[] dsp = new int[256];
+        private readonly int[] defaults = new int[256];
+        private readonly List<int> addresses = new List<int>();
+        private readonly Dictionary<int, List<Control>> shown = new Dictionary<int, List<Control>>();
+        private readonly Dictionary<int, RadioButton[]> radios = new Dictionary<int, RadioButton[]>();
+        private readonly Dictionary<int, Label> switches = new Dictionary<int, Label>();
+        private readonly Dictionary<int, Label> mutes = new Dictionary<int, Label>();
+        private readonly HashSet<int> muted = new HashSet<int>();
+        private readonly Stack<int[]> undos = new Stack<int[]>();
+        private readonly Stack<int[]> redos = new Stack<int[]>();
+
+        private static readonly int[] bandFirst = { 0x40, 0x7E, 0xA6, 0x95, 0xB7, 0xD1, 0xC2 };
+        private static readonly int[] bandCount = { 20, 7, 5, 5, 3, 5, 5 };
+        private static readonly int[][] filters = { new[] { 0x7C, 0x7D }, new[] { 0x93, 0x94 }, new[] { 0xB5, 0xB6, 0xE9, 0xEA }, new[] { 0xA4, 0xA5 }, new[] { 0xC0, 0xC1 }, new[] { 0xE0, 0xE1 }, new int[0] };
+        private readonly int[] pageOf = new int[256];
+        private Panel[] curves;
+        private int selectedPage = -1, selectedBand = -1;
+        private bool dragging;
+
+        private readonly Dictionary<int, Control> speakers = new Dictionary<int, Control>();
+        private readonly Dictionary<int, Point> home = new Dictionary<int, Point>();
+        private Point grab;
+
+        private readonly List<byte[]> sendQueue = new List<byte[]>();
+        private readonly List<byte> received = new List<byte>();
+        private bool connected, stayOffline, writingAll;
+        private int missedHellos, nextPort, slot = 1, tx, rx, hideTicks;
+        private string transfer;
+
         public Main()
         {
             InitializeComponent();
-        }
-
-        private void tbs(object sender, EventArgs e)
-        {
-        }
-
-        private void tbk(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void tbmd(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void tbm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void tb0C_Scroll(object sender, EventArgs e)
-        {
-        }
-
-        private void tb0C_keydown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void tb0C_MouseMoved(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void tb0C_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void radioButton9_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton8_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton11_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton10_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton3_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton6_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton5_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void tabPage3_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button2_Click_1(object sender, EventArgs e)
-        {
-        }
-
-        private void ib41_MouseClick(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void ib41_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void ib41_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void ib40hl_MouseClick(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void ib7C_TextChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void ib40_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void ib40_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void label47_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void ib40_MouseClick(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void ib42_MouseClick(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void ib42_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void ib42_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void label93_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void panel1_Paint(object sender, PaintEventArgs e)
-        {
-        }
-
-        private void p_Click(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void p_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void p_MouseUp(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void dbs(object sender, EventArgs e)
-        {
-        }
-
-        private void dbk(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void dbmd(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void dbm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void radioButton13_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton12_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void label51_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label151_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label271_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label269_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button4_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tbhs(object sender, EventArgs e)
-        {
-        }
-
-        private void tbhk(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void tbhmd(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void tbhm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void tbls(object sender, EventArgs e)
-        {
-        }
-
-        private void tblk(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void tblmd(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void tblm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void tabPage6_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button5_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tabPage10_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void panel32_clik(object sender, EventArgs e)
-        {
-        }
-
-        private void label18_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label20_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label24_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label22_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label4_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label6_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void panel33_clik(object sender, EventArgs e)
-        {
-        }
-
-        private void button30_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void boxreset_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void trackBar35_Scroll(object sender, EventArgs e)
-        {
-        }
-
-        private void trackBar35_Scrollkd(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void trackBar35_Scrollm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void trackBar37_Scroll(object sender, EventArgs e)
-        {
-        }
-
-        private void trackBar37_Scrollkd(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void trackBar37_Scrollm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void trackBar38_Scroll(object sender, EventArgs e)
-        {
-        }
-
-        private void trackBar38_Scrollkd(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void trackBar38_Scrollm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void trackBar34_Scroll(object sender, EventArgs e)
-        {
-        }
-
-        private void trackBar34_Scrollkd(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void trackBar34_Scrollm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void trackBar32_Scroll(object sender, EventArgs e)
-        {
-        }
-
-        private void trackBar32_Scrollkd(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void trackBar32_Scrollm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void trackBar33_Scroll(object sender, EventArgs e)
-        {
-        }
-
-        private void trackBar33_Scrollkd(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void trackBar33_Scrollm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void trackBar36_Scroll(object sender, EventArgs e)
-        {
-        }
-
-        private void trackBar36_Scrollkd(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void trackBar36_Scrollm(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void pbox_Paint(object sender, PaintEventArgs e)
-        {
-        }
-
-        private void superbaseP_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void superbaseP_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void aroundLP_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void aroundLP_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void musicLP_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void musicLP_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void aroundRP_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void aroundRP_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void musicRP_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void musicRP_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void micP_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void micP_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void centerP_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void centerP_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void label10_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label12_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label14_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label16_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button3_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tabPage8_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button6_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tabPage7_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton16_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton17_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton15_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void radioButton14_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void label8_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripLabel1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButton3_Clickok(object sender, EventArgs e)
-        {
-        }
-
-        private void toolStripButton4_Click(object sender, EventArgs e)
-        {
-        }
+            this.curves = new Panel[] { this.chatp1, this.chatp2, this.chatp4, this.chatp3, this.chatp5, this.chatp6, this.chatp7 };
+            for (int a = 0; a < 256; a++) this.pageOf[a] = -1;
+            foreach (Control c in this.All(this))
+            {
+                Match m = Regex.Match(c.Name, "^(tb|lb|ib|ms)([0-9A-F]{2})x?$");
+                if (!m.Success) continue;
+                int a = int.Parse(m.Groups[2].Value, NumberStyles.HexNumber);
+                if (!this.shown.ContainsKey(a)) this.shown[a] = new List<Control>();
+                this.shown[a].Add(c);
+                if (c is TrackBar) this.defaults[a] = ((TrackBar)c).Value;
+                if (m.Groups[1].Value == "ms") this.speakers[a] = c.Parent;
+            }
+            for (int p = 0; p < this.curves.Length; p++)
+            {
+                for (int i = 0; i < bandCount[p]; i++)
+                {
+                    int a = bandFirst[p] + 3 * i;
+                    this.pageOf[a] = this.pageOf[a + 1] = this.pageOf[a + 2] = p;
+                    this.defaults[a] = (int)Math.Round(20 * Math.Pow(1000, (i + 1.0) / (bandCount[p] + 1)));
+                    this.defaults[a + 1] = 0;
+                    this.defaults[a + 2] = 100;
+                }
+                for (int i = 0; i < filters[p].Length; i++)
+                {
+                    TrackBar tb = this.Slider(filters[p][i]);
+                    this.pageOf[filters[p][i]] = p;
+                    this.defaults[filters[p][i]] = i % 2 == 0 ? tb.Minimum : tb.Maximum;
+                }
+            }
+            foreach (KeyValuePair<int, Control> s in this.speakers)
+            {
+                this.home[s.Key] = s.Value.Location;
+                this.defaults[s.Key] = this.Distance(s.Value);
+            }
+            string[] radioNames = { "0B radioButton9 radioButton8", "0D radioButton11 radioButton10", "11 radioButton1 radioButton2 radioButton3", "12 radioButton6 radioButton5", "13 radioButton13 radioButton12", "20 radioButton14 radioButton15", "25 radioButton17 radioButton16" };
+            foreach (string group in radioNames)
+            {
+                string[] names = group.Split(' ');
+                this.radios[int.Parse(names[0], NumberStyles.HexNumber)] = names.Skip(1).Select(n => (RadioButton)this.Controls.Find(n, true)[0]).ToArray();
+            }
+            this.switches[0xE2] = this.label178;
+            this.switches[0xE3] = this.label173;
+            string[] muteNames = { "01 label8", "02 label16", "03 label1", "04 label12", "05 label14", "06 label10", "07 label18", "08 label22", "09 label4", "0E label20", "0F label24", "10 label6", "21 label269", "22 label271" };
+            foreach (string mute in muteNames)
+            {
+                string[] names = mute.Split(' ');
+                this.mutes[int.Parse(names[0], NumberStyles.HexNumber)] = (Label)this.Controls.Find(names[1], true)[0];
+            }
+            this.addresses.AddRange(this.shown.Keys.Union(this.radios.Keys).Union(this.switches.Keys).OrderBy(a => a));
+        }
+
+        private IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in this.All(c)) yield return d;
+            }
+        }
+
+        private static int AddressOf(object control)
+        {
+            return int.Parse(((Control)control).Name.Substring(2, 2), NumberStyles.HexNumber);
+        }
 
-        private void toolStripButton6_Click(object sender, EventArgs e)
+        private TrackBar Slider(int a)
         {
+            List<Control> cs;
+            return this.shown.TryGetValue(a, out cs) ? cs.OfType<TrackBar>().FirstOrDefault() : null;
         }
 
-        private void toolStripButton5_Click(object sender, EventArgs e)
+        /// <summary>0: band frequency, 1: band gain, 2: band Q; -1: not a band.</summary>
+        private int Part(int a)
         {
+            int p = this.pageOf[a];
+            return p < 0 || a >= bandFirst[p] + 3 * bandCount[p] ? -1 : (a - bandFirst[p]) % 3;
         }
 
-        private void toolStripButton7_Click(object sender, EventArgs e)
+        private int Clamp(int a, int value)
         {
+            int part = this.Part(a);
+            TrackBar tb = this.Slider(a);
+            int min = 0, max = 255;
+            if (part == 0) { min = 20; max = 20000; }
+            else if (part == 2) { min = 40; max = 2000; }
+            else if (tb != null) { min = tb.Minimum; max = tb.Maximum; }
+            else if (this.radios.ContainsKey(a)) max = this.radios[a].Length - 1;
+            else if (this.switches.ContainsKey(a)) max = 1;
+            return Math.Max(min, Math.Min(max, value));
         }
 
-        private void toolStripButton8_Click(object sender, EventArgs e)
+        private string Format(int a)
         {
+            int part = this.Part(a);
+            if (part == 1) return (this.dsp[a] / 10.0).ToString("0.0", CultureInfo.InvariantCulture);
+            if (part == 2) return (this.dsp[a] / 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+            return a == 0x0C ? this.dsp[a].ToString("+0;-0;0") : this.dsp[a].ToString();
         }
 
-        private void tsLdsp_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Sets a parameter: stores it, shows it in every control of its address and, when the change
+        /// did not come from the device, queues its frame for a connected device.
+        /// </summary>
+        private void SetParam(int a, int value, bool fromDevice)
         {
+            if (fromDevice && this.muted.Contains(a))
+            {
+                if (value == 0) return; // the device's answer to a mute
+                this.muted.Remove(a);
+            }
+            this.dsp[a] = this.Clamp(a, value);
+            this.Display(a);
+            if (this.connected && !fromDevice) this.Enqueue(0xA5, a, this.Wire(a));
         }
 
-        private void toolStripLabel2_Click(object sender, EventArgs e)
+        private int Wire(int a)
         {
+            return this.muted.Contains(a) ? 0 : this.dsp[a];
         }
 
-        private void toolStripComboBox1_Click(object sender, EventArgs e)
+        private void Display(int a)
         {
+            List<Control> cs;
+            if (this.shown.TryGetValue(a, out cs))
+            {
+                foreach (Control c in cs)
+                {
+                    if (!(c is TrackBar)) c.Text = this.Format(a);
+                    else if (!this.muted.Contains(a)) ((TrackBar)c).Value = this.dsp[a];
+                }
+            }
+            if (this.mutes.ContainsKey(a)) this.mutes[a].Text = this.muted.Contains(a) ? "MUTE" : "ON";
+            if (this.radios.ContainsKey(a)) this.radios[a][this.dsp[a]].Checked = true;
+            if (this.switches.ContainsKey(a)) this.switches[a].Text = this.dsp[a] == 0 ? "0°" : "180°";
+            if (this.speakers.ContainsKey(a)) this.Place(a);
+            if (this.pageOf[a] >= 0) this.curves[this.pageOf[a]].Invalidate();
+            this.pbox.Invalidate();
         }
 
-        private void toolStripComboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        /// <summary>Sets a parameter from a handler when the value differs (a drag that did not move sends nothing).</summary>
+        private void Change(int a, int value)
         {
+            if (this.Clamp(a, value) != this.dsp[a]) this.SetParam(a, value, false);
         }
 
-        private void comm_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
+        private void ApplyDefaults()
         {
+            this.muted.Clear();
+            foreach (int a in this.addresses) this.SetParam(a, this.defaults[a], false);
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        #region Undo
+        /// <summary>Addresses from 0x100 up stand for the mute of address - 0x100.</summary>
+        private int Current(int a)
         {
+            return a < 0x100 ? this.dsp[a] : this.muted.Contains(a - 0x100) ? 1 : 0;
         }
 
-        private void timer2_Tick(object sender, EventArgs e)
+        private void Restore(int a, int value)
         {
+            if (a < 0x100) this.SetParam(a, value, false);
+            else this.SetMute(a - 0x100, value != 0);
         }
 
-        private void panel17_Click(object sender, EventArgs e)
+        private void PushUndo(params int[] changed)
         {
+            this.undos.Push(changed.SelectMany(a => new[] { a, this.Current(a) }).ToArray());
+            this.redos.Clear();
         }
 
-        private void redo_Click(object sender, EventArgs e)
+        private void Step(Stack<int[]> from, Stack<int[]> to)
         {
+            if (from.Count == 0) return;
+            int[] entry = from.Pop();
+            int[] back = (int[])entry.Clone();
+            for (int i = 0; i < entry.Length; i += 2) back[i + 1] = this.Current(entry[i]);
+            to.Push(back);
+            for (int i = 0; i < entry.Length; i += 2) this.Restore(entry[i], entry[i + 1]);
         }
 
         private void undo_Click(object sender, EventArgs e)
         {
+            this.Step(this.undos, this.redos);
+        }
+
+        private void redo_Click(object sender, EventArgs e)
+        {
+            this.Step(this.redos, this.undos);
+        }
+        #endregion
+
+        #region Sliders, mutes, radios, switches
+        private void Slide(object sender)
+        {
+            this.SetParam(AddressOf(sender), ((TrackBar)sender).Value, false);
+        }
+
+        private void SlideMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left) this.Change(AddressOf(sender), ((TrackBar)sender).Value);
+        }
+
+        private void SlideStart(object sender)
+        {
+            this.PushUndo(AddressOf(sender));
+        }
+
+        private void tbs(object sender, EventArgs e) { this.Slide(sender); }
+        private void tbm(object sender, MouseEventArgs e) { this.SlideMove(sender, e); }
+        private void tbmd(object sender, MouseEventArgs e) { this.SlideStart(sender); }
+        private void tbk(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void dbs(object sender, EventArgs e) { this.Slide(sender); }
+        private void dbm(object sender, MouseEventArgs e) { this.SlideMove(sender, e); }
+        private void dbmd(object sender, MouseEventArgs e) { this.SlideStart(sender); }
+        private void dbk(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void tbls(object sender, EventArgs e) { this.Slide(sender); }
+        private void tblm(object sender, MouseEventArgs e) { this.SlideMove(sender, e); }
+        private void tblmd(object sender, MouseEventArgs e) { this.SlideStart(sender); }
+        private void tblk(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void tbhs(object sender, EventArgs e) { this.Slide(sender); }
+        private void tbhm(object sender, MouseEventArgs e) { this.SlideMove(sender, e); }
+        private void tbhmd(object sender, MouseEventArgs e) { this.SlideStart(sender); }
+        private void tbhk(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void tb0C_Scroll(object sender, EventArgs e) { this.Slide(sender); }
+        private void tb0C_MouseMove(object sender, MouseEventArgs e) { this.SlideMove(sender, e); }
+        private void tb0C_MouseMoved(object sender, MouseEventArgs e) { this.SlideStart(sender); }
+        private void tb0C_keydown(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+
+        /// <summary>The distance sliders bind this to MouseDown (a press: push undo) and MouseMove (a drag).</summary>
+        private void SpeakerSlide(object sender, MouseEventArgs e)
+        {
+            if (e.Clicks > 0) this.SlideStart(sender);
+            else this.SlideMove(sender, e);
+        }
+
+        private void trackBar32_Scroll(object sender, EventArgs e) { this.Slide(sender); }
+        private void trackBar32_Scrollkd(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void trackBar32_Scrollm(object sender, MouseEventArgs e) { this.SpeakerSlide(sender, e); }
+        private void trackBar33_Scroll(object sender, EventArgs e) { this.Slide(sender); }
+        private void trackBar33_Scrollkd(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void trackBar33_Scrollm(object sender, MouseEventArgs e) { this.SpeakerSlide(sender, e); }
+        private void trackBar34_Scroll(object sender, EventArgs e) { this.Slide(sender); }
+        private void trackBar34_Scrollkd(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void trackBar34_Scrollm(object sender, MouseEventArgs e) { this.SpeakerSlide(sender, e); }
+        private void trackBar35_Scroll(object sender, EventArgs e) { this.Slide(sender); }
+        private void trackBar35_Scrollkd(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void trackBar35_Scrollm(object sender, MouseEventArgs e) { this.SpeakerSlide(sender, e); }
+        private void trackBar36_Scroll(object sender, EventArgs e) { this.Slide(sender); }
+        private void trackBar36_Scrollkd(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void trackBar36_Scrollm(object sender, MouseEventArgs e) { this.SpeakerSlide(sender, e); }
+        private void trackBar37_Scroll(object sender, EventArgs e) { this.Slide(sender); }
+        private void trackBar37_Scrollkd(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void trackBar37_Scrollm(object sender, MouseEventArgs e) { this.SpeakerSlide(sender, e); }
+        private void trackBar38_Scroll(object sender, EventArgs e) { this.Slide(sender); }
+        private void trackBar38_Scrollkd(object sender, KeyEventArgs e) { this.SlideStart(sender); }
+        private void trackBar38_Scrollm(object sender, MouseEventArgs e) { this.SpeakerSlide(sender, e); }
+
+        /// <summary>A muted address sends 0 while its slider keeps its place.</summary>
+        private void SetMute(int a, bool on)
+        {
+            if (on) this.muted.Add(a);
+            else this.muted.Remove(a);
+            this.SetParam(a, this.dsp[a], false);
+        }
+
+        private void ToggleMute(object sender)
+        {
+            int a = this.mutes.First(m => m.Value == sender).Key;
+            this.PushUndo(0x100 + a);
+            this.SetMute(a, !this.muted.Contains(a));
+        }
+
+        private void label8_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label16_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label1_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label12_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label14_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label10_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label18_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label22_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label4_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label20_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label24_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label6_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label269_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+        private void label271_Click(object sender, EventArgs e) { this.ToggleMute(sender); }
+
+        private void Choose(object sender)
+        {
+            KeyValuePair<int, RadioButton[]> group = this.radios.First(r => r.Value.Contains(sender));
+            this.PushUndo(group.Key);
+            this.SetParam(group.Key, Array.IndexOf(group.Value, sender), false);
+        }
+
+        private void radioButton9_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton8_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton11_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton10_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton1_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton2_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton3_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton6_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton5_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton13_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton12_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton14_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton15_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton17_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+        private void radioButton16_CheckedChanged(object sender, EventArgs e) { this.Choose(sender); }
+
+        private void Toggle(int a)
+        {
+            this.PushUndo(a);
+            this.SetParam(a, 1 - this.dsp[a], false);
+        }
+
+        private void panel32_clik(object sender, EventArgs e) { this.Toggle(0xE2); }
+        private void panel33_clik(object sender, EventArgs e) { this.Toggle(0xE3); }
+        #endregion
+
+        #region EQ pages
+        private static double FreqAt(double x, int width) { return 20 * Math.Pow(1000, x / width); }
+        private static double XAt(double f, int width) { return width * Math.Log(f / 20) / Math.Log(1000); }
+        private static double DbAt(double y, int height) { return 15 - 39 * y / height; }
+        private static double YAt(double db, int height) { return height * (15 - db) / 39; }
+
+        /// <summary>Response in dB of a page at f: its peaking bands (RBJ biquads at 48 kHz) and 2nd-order Butterworth HP/LP.</summary>
+        private double Response(int p, double f)
+        {
+            double db = 0;
+            for (int i = 0; i < bandCount[p]; i++)
+            {
+                int a = bandFirst[p] + 3 * i;
+                double gain = Math.Pow(10, this.dsp[a + 1] / 400.0), w0 = 2 * Math.PI * this.dsp[a] / 48000;
+                double alpha = Math.Sin(w0) / (2 * this.dsp[a + 2] / 100.0), w = 2 * Math.PI * f / 48000;
+                db += Biquad(1 + alpha * gain, -2 * Math.Cos(w0), 1 - alpha * gain, w) - Biquad(1 + alpha / gain, -2 * Math.Cos(w0), 1 - alpha / gain, w);
+            }
+            for (int i = 0; i < filters[p].Length; i += 2)
+                db -= 10 * Math.Log10(1 + Math.Pow(this.dsp[filters[p][i]] / f, 4)) + 10 * Math.Log10(1 + Math.Pow(f / this.dsp[filters[p][i + 1]], 4));
+            return db;
+        }
+
+        /// <summary>|k0 + k1 z^-1 + k2 z^-2| in dB at z = e^jw.</summary>
+        private static double Biquad(double k0, double k1, double k2, double w)
+        {
+            double re = k0 + k1 * Math.Cos(w) + k2 * Math.Cos(2 * w), im = k1 * Math.Sin(w) + k2 * Math.Sin(2 * w);
+            return 10 * Math.Log10(re * re + im * im);
+        }
+
+        private PointF BandPoint(int p, int i, Size size)
+        {
+            int a = bandFirst[p] + 3 * i;
+            return new PointF((float)XAt(this.dsp[a], size.Width), (float)YAt(this.dsp[a + 1] / 10.0, size.Height));
+        }
+
+        private void panel1_Paint(object sender, PaintEventArgs e)
+        {
+            Panel panel = (Panel)sender;
+            int p = Array.IndexOf(this.curves, panel), w = panel.ClientSize.Width, h = panel.ClientSize.Height;
+            Graphics g = e.Graphics;
+            using (Pen grid = new Pen(Color.FromArgb(64, 64, 64)))
+            {
+                foreach (int f in new[] { 20, 50, 100, 200, 500, 1000, 2000, 5000, 10000, 20000 })
+                {
+                    float x = (float)XAt(f, w);
+                    g.DrawLine(grid, x, 0, x, h);
+                    g.DrawString(f < 1000 ? f.ToString() : f / 1000 + "k", this.Font, Brushes.Gray, Math.Min(x, w - 24), h - 14);
+                }
+                for (int db = -24; db <= 15; db += 6)
+                {
+                    float y = (float)YAt(db, h);
+                    g.DrawLine(db == 0 ? Pens.DimGray : grid, 0, y, w, y);
+                    g.DrawString(db.ToString(), this.Font, Brushes.Gray, 2, y);
+                }
+            }
+            if (w < 2) return;
+            PointF[] curve = new PointF[w];
+            for (int x = 0; x < w; x++) curve[x] = new PointF(x, (float)Math.Max(-h, Math.Min(2 * h, YAt(this.Response(p, FreqAt(x, w)), h))));
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            g.DrawLines(Pens.Yellow, curve);
+            for (int i = 0; i < bandCount[p]; i++)
+            {
+                PointF pt = this.BandPoint(p, i, panel.ClientSize);
+                g.FillEllipse(p == this.selectedPage && i == this.selectedBand ? Brushes.Red : Brushes.DeepSkyBlue, pt.X - 5, pt.Y - 5, 10, 10);
+                g.DrawString((i + 1).ToString(), this.Font, Brushes.White, pt.X + 4, pt.Y - 16);
+            }
+        }
+
+        private void SelectBand(int p, int band)
+        {
+            this.selectedPage = p;
+            this.selectedBand = band;
+            this.dragging = false;
+            foreach (Panel curve in this.curves) curve.Invalidate();
+        }
+
+        private void p_Click(object sender, MouseEventArgs e)
+        {
+            Panel panel = (Panel)sender;
+            int p = Array.IndexOf(this.curves, panel), band = -1;
+            double nearest = 8;
+            for (int i = 0; i < bandCount[p]; i++)
+            {
+                PointF pt = this.BandPoint(p, i, panel.ClientSize);
+                double d = Math.Sqrt((pt.X - e.X) * (pt.X - e.X) + (pt.Y - e.Y) * (pt.Y - e.Y));
+                if (d <= nearest) { nearest = d; band = i; }
+            }
+            this.SelectBand(p, band);
+            if (band < 0) return;
+            this.PushUndo(bandFirst[p] + 3 * band, bandFirst[p] + 3 * band + 1);
+            this.dragging = true;
+            this.chatp_focus.Focus();
+        }
+
+        private void p_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (!this.dragging || e.Button != MouseButtons.Left || sender != this.curves[this.selectedPage]) return;
+            Size size = ((Panel)sender).ClientSize;
+            int a = bandFirst[this.selectedPage] + 3 * this.selectedBand;
+            this.Change(a, (int)Math.Round(FreqAt(Math.Max(0, Math.Min(size.Width, e.X)), size.Width)));
+            this.Change(a + 1, (int)Math.Round(DbAt(e.Y, size.Height) * 10));
+        }
+
+        private void p_MouseUp(object sender, MouseEventArgs e)
+        {
+            this.dragging = false;
         }
 
         private void chatp_focus_KeyDown(object sender, KeyEventArgs e)
         {
+            if (this.selectedBand < 0) return;
+            int a = bandFirst[this.selectedPage] + 3 * this.selectedBand;
+            double semitone = Math.Pow(2, 1 / 12.0);
+            if (e.KeyCode == Keys.Left) this.Change(a, (int)Math.Round(this.dsp[a] / semitone));
+            else if (e.KeyCode == Keys.Right) this.Change(a, (int)Math.Round(this.dsp[a] * semitone));
+            else if (e.KeyCode == Keys.Up) this.Change(a + 1, this.dsp[a + 1] + 5);
+            else if (e.KeyCode == Keys.Down) this.Change(a + 1, this.dsp[a + 1] - 5);
+            else return;
+            e.Handled = true;
+        }
+
+        private void Filter(KeyPressEventArgs e, string extra, object sender)
+        {
+            if (e.KeyChar == '\r')
+            {
+                this.Commit((TextBox)sender);
+                e.Handled = true;
+            }
+            else if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '\b' && extra.IndexOf(e.KeyChar) < 0)
+            {
+                e.Handled = true;
+                SystemSounds.Beep.Play();
+            }
+        }
+
+        /// <summary>Commits an entry box: empty or unparsable restores the stored value with a beep; out of range is clamped.</summary>
+        private void Commit(TextBox box)
+        {
+            int a = AddressOf(box);
+            double typed;
+            if (!double.TryParse(box.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out typed))
+            {
+                SystemSounds.Beep.Play();
+                this.Display(a);
+                return;
+            }
+            int part = this.Part(a);
+            int value = (int)Math.Round(Math.Max(-1e6, Math.Min(1e6, typed * (part == 1 ? 10 : part == 2 ? 100 : 1))));
+            if (this.Clamp(a, value) != this.dsp[a]) this.PushUndo(a);
+            this.SetParam(a, value, false);
+        }
+
+        private void ib40_KeyPress(object sender, KeyPressEventArgs e) { this.Filter(e, "", sender); }
+        private void ib41_KeyPress(object sender, KeyPressEventArgs e) { this.Filter(e, "-.", sender); }
+        private void ib42_KeyPress(object sender, KeyPressEventArgs e) { this.Filter(e, ".", sender); }
+        private void ib40_Leave(object sender, EventArgs e) { this.Commit((TextBox)sender); }
+        private void ib41_Leave(object sender, EventArgs e) { this.Commit((TextBox)sender); }
+        private void ib42_Leave(object sender, EventArgs e) { this.Commit((TextBox)sender); }
+
+        private void SelectBox(object sender)
+        {
+            int a = AddressOf(sender), p = this.pageOf[a];
+            this.SelectBand(p, (a - bandFirst[p]) / 3);
+            ((TextBox)sender).SelectAll();
+        }
+
+        private void ib40_MouseClick(object sender, MouseEventArgs e) { this.SelectBox(sender); }
+        private void ib41_MouseClick(object sender, MouseEventArgs e) { this.SelectBox(sender); }
+        private void ib42_MouseClick(object sender, MouseEventArgs e) { this.SelectBox(sender); }
+
+        private void ib40hl_MouseClick(object sender, MouseEventArgs e)
+        {
+            ((TextBox)sender).SelectAll();
+        }
+
+        private void ib7C_TextChanged(object sender, EventArgs e)
+        {
+            TrackBar tb = this.Slider(AddressOf(sender));
+            int typed;
+            if (int.TryParse(((TextBox)sender).Text, out typed) && typed >= tb.Minimum && typed <= tb.Maximum) tb.Value = typed;
+        }
+
+        private void ResetPage(object sender)
+        {
+            int p = Array.FindIndex(this.curves, c => c.Parent == ((Control)sender).Parent);
+            foreach (int a in this.addresses.Where(a => this.pageOf[a] == p)) this.SetParam(a, this.defaults[a], false);
+        }
+
+        private void button1_Click(object sender, EventArgs e) { this.ResetPage(sender); }
+        private void button7_Click(object sender, EventArgs e) { this.ResetPage(sender); }
+        private void button4_Click(object sender, EventArgs e) { this.ResetPage(sender); }
+        private void button3_Click(object sender, EventArgs e) { this.ResetPage(sender); }
+        private void button5_Click(object sender, EventArgs e) { this.ResetPage(sender); }
+        private void button6_Click(object sender, EventArgs e) { this.ResetPage(sender); }
+        private void button30_Click(object sender, EventArgs e) { this.ResetPage(sender); }
+
+        private void button2_Click_1(object sender, EventArgs e)
+        {
+            for (int i = 0; i < bandCount[0]; i++) this.SetParam(bandFirst[0] + 3 * i + 1, 0, false);
+        }
+
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e) { this.SelectBand(-1, -1); }
+        private void tabControl1_Selected(object sender, TabControlEventArgs e) { this.SelectBand(-1, -1); }
+
+        /// <summary>A click beside the entry boxes takes the focus off them (committing them) and clears the selected band.</summary>
+        private void Unfocus()
+        {
+            this.ActiveControl = this.chatp_focus;
+            this.SelectBand(-1, -1);
+        }
+
+        private void tabPage3_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void tabPage4_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void tabPage5_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void tabPage6_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void tabPage7_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void tabPage8_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void tabPage10_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void panel17_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void label47_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void label93_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void label101_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void label123_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void label51_Click(object sender, EventArgs e) { this.Unfocus(); }
+        private void label151_Click(object sender, EventArgs e) { this.Unfocus(); }
+        #endregion
+
+        #region Speakers
+        private Point Centre
+        {
+            get { return new Point(this.pbox.ClientSize.Width / 2, this.pbox.ClientSize.Height / 2); }
+        }
+
+        /// <summary>round(255 * distance from the listener / centre-to-corner distance) of a speaker icon's centre.</summary>
+        private int Distance(Control icon)
+        {
+            Point c = this.Centre;
+            double dx = icon.Left + icon.Width / 2.0 - c.X, dy = icon.Top + icon.Height / 2.0 - c.Y;
+            return (int)Math.Round(255 * Math.Sqrt(dx * dx + dy * dy) / Math.Sqrt(c.X * c.X + c.Y * c.Y));
+        }
+
+        private Point Inside(Point p, Control icon)
+        {
+            return new Point(Math.Max(0, Math.Min(this.pbox.ClientSize.Width - icon.Width, p.X)), Math.Max(0, Math.Min(this.pbox.ClientSize.Height - icon.Height, p.Y)));
+        }
+
+        /// <summary>Moves a speaker along its line from the listener to the distance its value gives.</summary>
+        private void Place(int a)
+        {
+            Control icon = this.speakers[a];
+            if (this.Distance(icon) == this.dsp[a]) return;
+            Point c = this.Centre;
+            double dx = icon.Left + icon.Width / 2.0 - c.X, dy = icon.Top + icon.Height / 2.0 - c.Y;
+            if (dx * dx + dy * dy < 1)
+            {
+                dx = this.home[a].X + icon.Width / 2.0 - c.X;
+                dy = this.home[a].Y + icon.Height / 2.0 - c.Y;
+            }
+            double length = Math.Sqrt(dx * dx + dy * dy), r = this.dsp[a] / 255.0 * Math.Sqrt(c.X * c.X + c.Y * c.Y);
+            if (length < 1) { dx = 0; dy = -1; length = 1; }
+            icon.Location = this.Inside(new Point((int)Math.Round(c.X + dx / length * r - icon.Width / 2.0), (int)Math.Round(c.Y + dy / length * r - icon.Height / 2.0)), icon);
+        }
+
+        private KeyValuePair<int, Control> SpeakerOf(object sender)
+        {
+            Control icon = (Control)sender;
+            while (icon.Parent != this.pbox) icon = icon.Parent;
+            return this.speakers.First(s => s.Value == icon);
+        }
+
+        /// <summary>A point of the sender in the room's client coordinates.</summary>
+        private Point InRoom(object sender, Point p)
+        {
+            for (Control c = (Control)sender; c != this.pbox; c = c.Parent) p.Offset(c.Location);
+            return p;
+        }
+
+        private void SpeakerDown(object sender, MouseEventArgs e)
+        {
+            KeyValuePair<int, Control> s = this.SpeakerOf(sender);
+            Point p = this.InRoom(sender, e.Location);
+            this.grab = new Point(p.X - s.Value.Left, p.Y - s.Value.Top);
+            this.PushUndo(s.Key);
+        }
+
+        private void SpeakerMove(object sender, MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left) return;
+            KeyValuePair<int, Control> s = this.SpeakerOf(sender);
+            Point p = this.InRoom(sender, e.Location);
+            s.Value.Location = this.Inside(new Point(p.X - this.grab.X, p.Y - this.grab.Y), s.Value);
+            this.Change(s.Key, this.Distance(s.Value));
+            this.pbox.Invalidate();
+        }
+
+        private void micP_MouseDown(object sender, MouseEventArgs e) { this.SpeakerDown(sender, e); }
+        private void micP_MouseMove(object sender, MouseEventArgs e) { this.SpeakerMove(sender, e); }
+        private void musicLP_MouseDown(object sender, MouseEventArgs e) { this.SpeakerDown(sender, e); }
+        private void musicLP_MouseMove(object sender, MouseEventArgs e) { this.SpeakerMove(sender, e); }
+        private void musicRP_MouseDown(object sender, MouseEventArgs e) { this.SpeakerDown(sender, e); }
+        private void musicRP_MouseMove(object sender, MouseEventArgs e) { this.SpeakerMove(sender, e); }
+        private void aroundRP_MouseDown(object sender, MouseEventArgs e) { this.SpeakerDown(sender, e); }
+        private void aroundRP_MouseMove(object sender, MouseEventArgs e) { this.SpeakerMove(sender, e); }
+        private void aroundLP_MouseDown(object sender, MouseEventArgs e) { this.SpeakerDown(sender, e); }
+        private void aroundLP_MouseMove(object sender, MouseEventArgs e) { this.SpeakerMove(sender, e); }
+        private void centerP_MouseDown(object sender, MouseEventArgs e) { this.SpeakerDown(sender, e); }
+        private void centerP_MouseMove(object sender, MouseEventArgs e) { this.SpeakerMove(sender, e); }
+        private void superbaseP_MouseDown(object sender, MouseEventArgs e) { this.SpeakerDown(sender, e); }
+        private void superbaseP_MouseMove(object sender, MouseEventArgs e) { this.SpeakerMove(sender, e); }
+
+        private void pbox_Paint(object sender, PaintEventArgs e)
+        {
+            Point c = this.Centre;
+            e.Graphics.FillEllipse(Brushes.White, c.X - 6, c.Y - 6, 12, 12);
+            foreach (Control icon in this.speakers.Values)
+                e.Graphics.DrawLine(Pens.White, c, new Point(icon.Left + icon.Width / 2, icon.Top + icon.Height / 2));
+        }
+
+        private void boxreset_Click(object sender, EventArgs e)
+        {
+            foreach (KeyValuePair<int, Control> s in this.speakers)
+            {
+                s.Value.Location = this.home[s.Key];
+                this.SetParam(s.Key, this.defaults[s.Key], false);
+            }
+        }
+        #endregion
+
+        #region Device link
+        private void Enqueue(byte command, int a, int value)
+        {
+            byte[] frame = { command, (byte)a, (byte)(value >> 8), (byte)value };
+            int queued = this.sendQueue.FindIndex(f => f[0] == 0xA5 && command == 0xA5 && f[1] == frame[1]);
+            if (queued >= 0) this.sendQueue[queued] = frame;
+            else this.sendQueue.Add(frame);
+        }
+
+        private void QueueAll()
+        {
+            if (this.connected) foreach (int a in this.addresses) this.Enqueue(0xA5, a, this.Wire(a));
         }
 
         private void timer4_Tick(object sender, EventArgs e)
         {
+            if (this.sendQueue.Count == 0) return;
+            foreach (byte[] frame in this.sendQueue)
+            {
+                try
+                {
+                    this.serialPort1.Write(frame, 0, frame.Length);
+                    this.tx++;
+                    this.Log("TX " + BitConverter.ToString(frame).Replace('-', ' '));
+                }
+                catch (Exception ex) when (ex is IOException || ex is InvalidOperationException || ex is TimeoutException)
+                {
+                    this.Log(ex.Message);
+                    break;
+                }
+            }
+            this.sendQueue.Clear();
+            this.ShowCounts();
+            if (this.writingAll) this.Finish("Write all done");
+            this.writingAll = false;
         }
 
-        private void Main_FormClosing(object sender, FormClosingEventArgs e)
+        private void comm_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
+            byte[] chunk = new byte[this.serialPort1.BytesToRead];
+            int n = this.serialPort1.Read(chunk, 0, chunk.Length);
+            lock (this.received)
+            {
+                this.received.AddRange(chunk.Take(n));
+                while (this.received.Count > 0)
+                {
+                    if (this.received[0] != 0xA5 && this.received[0] != 0x5A) { this.received.RemoveAt(0); continue; }
+                    if (this.received.Count < 4) break;
+                    this.BeginInvoke(new Action<byte[]>(this.Receive), new object[] { this.received.GetRange(0, 4).ToArray() });
+                    this.received.RemoveRange(0, 4);
+                }
+            }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        /// <summary>A frame from the device, on the UI thread.</summary>
+        private void Receive(byte[] frame)
         {
+            this.rx++;
+            this.ShowCounts();
+            this.Log("RX " + BitConverter.ToString(frame).Replace('-', ' '));
+            if (frame[0] == 0xA5) this.SetParam(frame[1], (short)(frame[2] << 8 | frame[3]), true);
+            else if (frame[1] == 1)
+            {
+                this.connected = true;
+                this.missedHellos = 0;
+                this.textBox2.Text = frame[2] + "." + frame[3];
+                this.toolStripTextBox1.Text = this.serialPort1.PortName + "  V" + this.textBox2.Text;
+            }
+            else if (frame[1] == 2) this.Finish("Read all done");
+            else if (frame[1] == 3) this.Info("Stored in slot " + frame[3]);
+            else if (frame[1] == 4) this.Finish("Slot " + frame[3] + " recalled");
         }
 
-        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        private void OpenPort(string name)
         {
+            try
+            {
+                this.serialPort1.PortName = name;
+                this.serialPort1.Open();
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is InvalidOperationException)
+            {
+                this.Log(ex.Message);
+                this.Info(ex.Message);
+                return;
+            }
+            lock (this.received) this.received.Clear();
+            this.textBox4.Text = name;
+            this.missedHellos = 0;
+            this.Enqueue(0x5A, 1, 0);
         }
 
-        private void tabControl1_Selected(object sender, TabControlEventArgs e)
+        private void Connect()
         {
+            this.stayOffline = false;
+            if (this.serialPort1.IsOpen) return;
+            if (this.radioButton19.Checked) this.OpenPort(this.textBox1.Text.Trim());
+            else this.TryNextPort();
         }
 
-        private void button28_Click(object sender, EventArgs e)
+        private void TryNextPort()
         {
+            string[] names = System.IO.Ports.SerialPort.GetPortNames();
+            if (names.Length > 0) this.OpenPort(names[this.nextPort++ % names.Length]);
         }
 
-        private void radioButton18_CheckedChanged(object sender, EventArgs e)
+        private void Disconnect()
         {
+            this.serialPort1.Close();
+            this.connected = false;
+            this.sendQueue.Clear();
+            this.toolStripTextBox1.Text = "Offline";
+            this.textBox2.Text = this.textBox4.Text = "";
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (!this.serialPort1.IsOpen)
+            {
+                if (this.radioButton18.Checked && !this.stayOffline) this.TryNextPort();
+                return;
+            }
+            if (this.missedHellos == 3)
+            {
+                this.Disconnect();
+                return;
+            }
+            this.missedHellos++;
+            this.Enqueue(0x5A, 1, 0);
+        }
+
+        private void toolStripLabel1_Click(object sender, EventArgs e)
+        {
+            if (!this.serialPort1.IsOpen) this.Connect();
+            else
+            {
+                this.stayOffline = true;
+                this.Disconnect();
+            }
+        }
+
+        private void button8_Click_1(object sender, EventArgs e) { this.Connect(); }
+
+        private void button26_Click(object sender, EventArgs e)
+        {
+            this.stayOffline = true;
+            this.Disconnect();
         }
 
         private void button27_Click(object sender, EventArgs e)
         {
+            string[] names = System.IO.Ports.SerialPort.GetPortNames();
+            this.Log("Ports: " + string.Join(" ", names));
+            this.textBox1.Text = names.FirstOrDefault() ?? "";
         }
 
-        private void button26_Click(object sender, EventArgs e)
+        private void DeviceInfo()
         {
+            if (this.serialPort1.IsOpen) this.Enqueue(0x5A, 1, 0);
+            else this.Info("Offline");
         }
 
-        private void radioButton19_CheckedChanged(object sender, EventArgs e)
+        private void toolStripComboBox1_Click(object sender, EventArgs e) { this.DeviceInfo(); }
+        private void button28_Click(object sender, EventArgs e) { this.DeviceInfo(); }
+
+        private void radioButton18_CheckedChanged(object sender, EventArgs e) { this.textBox1.ReadOnly = this.radioButton18.Checked; }
+        private void radioButton19_CheckedChanged(object sender, EventArgs e) { this.textBox1.ReadOnly = this.radioButton18.Checked; }
+
+        private void toolStripComboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
+            this.textBox3.Text = this.toolStripComboBox2.SelectedItem.ToString();
+            this.serialPort1.BaudRate = int.Parse(this.textBox3.Text);
         }
 
-        private void button8_Click_1(object sender, EventArgs e)
+        private bool Online()
         {
+            if (!this.connected) this.Info("Offline");
+            return this.connected;
         }
 
-        private void button25_Click(object sender, EventArgs e)
+        private void toolStripButton6_Click(object sender, EventArgs e)
         {
+            if (!this.Online()) return;
+            this.transfer = "Reading";
+            this.Info(this.transfer);
+            this.Enqueue(0x5A, 2, 0);
         }
 
-        private void button24_Click(object sender, EventArgs e)
+        private void toolStripButton5_Click(object sender, EventArgs e)
         {
+            if (!this.Online()) return;
+            this.transfer = "Writing";
+            this.Info(this.transfer);
+            this.QueueAll();
+            this.writingAll = true;
         }
 
-        private void button17_Click(object sender, EventArgs e)
+        private void Recall(object sender)
         {
+            this.slot = int.Parse(((Control)sender).Name.Substring(6)) - 8;
+            this.label136.Text = this.slot.ToString();
+            if (!this.Online()) return;
+            this.transfer = "Recalling slot " + this.slot;
+            this.Info(this.transfer);
+            this.Enqueue(0x5A, 4, this.slot);
         }
 
-        private void button16_Click(object sender, EventArgs e)
+        private void button9_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button10_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button11_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button12_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button13_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button14_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button15_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button16_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button17_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button18_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button19_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button20_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button21_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button22_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button23_Click(object sender, EventArgs e) { this.Recall(sender); }
+        private void button24_Click(object sender, EventArgs e) { this.Recall(sender); }
+
+        private void Store()
         {
+            if (this.Online()) this.Enqueue(0x5A, 3, this.slot);
         }
 
-        private void button23_Click(object sender, EventArgs e)
+        private void button25_Click(object sender, EventArgs e) { this.Store(); }
+        private void toolStripButton7_Click(object sender, EventArgs e) { this.Store(); }
+
+        /// <summary>Shows a message in the info panel, which timer2 hides a moment later.</summary>
+        private void Info(string text)
         {
+            this.infpanel.Visible = true;
+            this.inftext.Text = text;
+            this.hideTicks = 5;
         }
 
-        private void button18_Click(object sender, EventArgs e)
+        private void Finish(string text)
         {
+            this.transfer = null;
+            this.progressBar1.Value = this.progressBar1.Maximum;
+            this.Info(text);
         }
 
-        private void button19_Click(object sender, EventArgs e)
+        private void timer2_Tick(object sender, EventArgs e)
         {
+            if (this.transfer != null)
+            {
+                if (this.progressBar1.Value == this.progressBar1.Maximum) this.progressBar1.Value = 0;
+                this.progressBar1.PerformStep();
+                this.inftext.Text = this.transfer + new string('.', this.progressBar1.Value / 2 % 4);
+            }
+            else if (this.infpanel.Visible && --this.hideTicks < 0)
+            {
+                this.infpanel.Visible = false;
+                this.progressBar1.Value = 0;
+            }
         }
 
-        private void button20_Click(object sender, EventArgs e)
+        private void Log(string text)
         {
+            this.richTextBox1.AppendText(text + "\n");
         }
 
-        private void button21_Click(object sender, EventArgs e)
+        private void ShowCounts()
         {
+            this.datadis.Text = "TX " + this.tx + "  RX " + this.rx;
         }
 
-        private void button22_Click(object sender, EventArgs e)
+        private void tsLdsp_Click(object sender, EventArgs e)
         {
+            this.richTextBox1.Visible = !this.richTextBox1.Visible;
         }
 
-        private void button15_Click(object sender, EventArgs e)
+        private void toolStripLabel2_Click(object sender, EventArgs e)
         {
+            this.richTextBox1.Clear();
+            this.tx = this.rx = 0;
+            this.ShowCounts();
+        }
+        #endregion
+
+        #region Preset files
+        private void toolStripButton3_Clickok(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "DSP preset (*.dsp)|*.dsp|All files (*.*)|*.*" })
+                if (dialog.ShowDialog(this) == DialogResult.OK) this.LoadPreset(dialog.FileName);
         }
 
-        private void button14_Click(object sender, EventArgs e)
+        private void toolStripButton4_Click(object sender, EventArgs e)
         {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "DSP preset (*.dsp)|*.dsp", DefaultExt = "dsp" })
+                if (dialog.ShowDialog(this) == DialogResult.OK) this.SavePreset(dialog.FileName);
         }
 
-        private void button13_Click(object sender, EventArgs e)
+        /// <summary>Applies a preset file (one XX=value line per parameter); malformed or unknown lines are skipped and reported once.</summary>
+        private void LoadPreset(string path)
         {
+            int skipped = 0, a, value;
+            foreach (string line in File.ReadAllLines(path))
+            {
+                string[] pair = line.Split('=');
+                if (pair.Length == 2 && int.TryParse(pair[0].Trim(), NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out a)
+                    && this.addresses.Contains(a) && int.TryParse(pair[1].Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out value))
+                    this.SetParam(a, value, false);
+                else if (line.Trim().Length > 0) skipped++;
+            }
+            this.lbdoc.Text = Path.GetFileName(path);
+            this.QueueAll();
+            if (skipped > 0) this.Info(skipped + " line(s) of " + this.lbdoc.Text + " skipped");
         }
 
-        private void button12_Click(object sender, EventArgs e)
+        private void SavePreset(string path)
         {
+            File.WriteAllLines(path, this.addresses.Select(a => a.ToString("X2") + "=" + this.dsp[a]));
+            this.lbdoc.Text = Path.GetFileName(path);
         }
 
-        private void button11_Click(object sender, EventArgs e)
+        private void toolStripButton8_Click(object sender, EventArgs e)
         {
+            this.ApplyDefaults();
+        }
+        #endregion
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            this.ApplyDefaults();
+            this.toolStripComboBox2.SelectedIndex = 2;
+            this.toolStripTextBox1.Text = "Offline";
+            this.textBox1.ReadOnly = this.radioButton18.Checked;
+            this.label136.Text = this.slot.ToString();
+            this.infpanel.Visible = false;
+            this.ShowCounts();
         }
 
-        private void button10_Click(object sender, EventArgs e)
+        private void Main_FormClosing(object sender, FormClosingEventArgs e)
         {
+            this.serialPort1.Close();
         }
-
-        private void button9_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tabPage4_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button7_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label101_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void label123_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void tabPage5_Click(object sender, EventArgs e)
-        {
-        }
-}
+    }
 }
