@@ -1433,7 +1433,12 @@ namespace WindowsFormsApplication1
             }
             int part = this.Part(a);
             int value = (int)Math.Round(Math.Max(-1e6, Math.Min(1e6, typed * (part == 1 ? 10 : part == 2 ? 100 : 1))));
-            if (this.Clamp(a, value) != this.dsp[a]) this.PushUndo(a);
+            if (this.Clamp(a, value) == this.dsp[a])
+            {
+                this.Display(a);
+                return;
+            }
+            this.PushUndo(a);
             this.SetParam(a, value, false);
         }
 
