@@ -1099,9 +1099,12 @@ namespace WindowsFormsApplication1
             if (this.mutes.ContainsKey(a)) this.mutes[a].Text = this.muted.Contains(a) ? "MUTE" : "ON";
             if (this.radios.ContainsKey(a)) this.radios[a][this.dsp[a]].Checked = true;
             if (this.switches.ContainsKey(a)) this.switches[a].Text = this.dsp[a] == 0 ? "0°" : "180°";
-            if (this.speakers.ContainsKey(a)) this.Place(a);
+            if (this.speakers.ContainsKey(a))
+            {
+                this.Place(a);
+                this.pbox.Invalidate();
+            }
             if (this.pageOf[a] >= 0) this.curves[this.pageOf[a]].Invalidate();
-            this.pbox.Invalidate();
         }
 
         /// <summary>Sets a parameter from a handler when the value differs (a drag that did not move sends nothing).</summary>
@@ -1406,7 +1409,7 @@ namespace WindowsFormsApplication1
             e.Handled = true;
         }
 
-        private void Filter(KeyPressEventArgs e, string extra, object sender)
+        private void Filter(object sender, KeyPressEventArgs e, string extra)
         {
             if (e.KeyChar == '\r')
             {
@@ -1442,9 +1445,9 @@ namespace WindowsFormsApplication1
             this.SetParam(a, value, false);
         }
 
-        private void ib40_KeyPress(object sender, KeyPressEventArgs e) { this.Filter(e, "", sender); }
-        private void ib41_KeyPress(object sender, KeyPressEventArgs e) { this.Filter(e, "-.", sender); }
-        private void ib42_KeyPress(object sender, KeyPressEventArgs e) { this.Filter(e, ".", sender); }
+        private void ib40_KeyPress(object sender, KeyPressEventArgs e) { this.Filter(sender, e, ""); }
+        private void ib41_KeyPress(object sender, KeyPressEventArgs e) { this.Filter(sender, e, "-."); }
+        private void ib42_KeyPress(object sender, KeyPressEventArgs e) { this.Filter(sender, e, "."); }
         private void ib40_Leave(object sender, EventArgs e) { this.Commit((TextBox)sender); }
         private void ib41_Leave(object sender, EventArgs e) { this.Commit((TextBox)sender); }
         private void ib42_Leave(object sender, EventArgs e) { this.Commit((TextBox)sender); }
