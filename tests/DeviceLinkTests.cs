@@ -23,81 +23,87 @@ namespace WindowsFormsApplication1.Tests
             Assert.True(!answered || Window.Until(() => main.Get<bool>("connected")));
         }
 
-        [Fact]
-        public void AutoConnectFindsTheDeviceAndShowsItsVersion()
+        // A window beside a DspBox on a free COMn; the box is stopped afterwards.
+        static void WithDevice(Action<Main, DspBox.Device, int> test)
         {
             int com = Window.FreeCom();
             var box = new DspBox.Device(com);
             box.Start();
             try
             {
-                using (Main main = Window.Open())
-                {
-                    ToolStripLabel status = main.Get<ToolStripLabel>("toolStripTextBox1");
-                    Assert.Equal("Offline", status.Text);
-                    // Auto (the default): timer1 opens a port that answers, timer4 says hello.
-                    Assert.True(Window.Until(() => main.Get<bool>("connected")));
-                    // (another DspBox may run on a lower COMn)
-                    string port = main.Get<TextBox>("textBox4").Text;
-                    Assert.StartsWith("COM", port);
-                    Assert.Equal("1.2", main.Get<TextBox>("textBox2").Text);
-                    Assert.Equal(port + "  V1.2", status.Text);
-                }
+                using (Main main = Window.Open()) test(main, box, com);
             }
             finally
             {
                 box.Stop();
             }
+        }
+
+        // A window connected by hand to a fake device (a plain socket) that answers nothing by itself; the test ticks timer1.
+        static void WithFakeDevice(Action<Main, TcpClient, int> test)
+        {
+            int com = Window.FreeCom();
+            var fake = new TcpListener(IPAddress.Loopback, 9600 + com);
+            fake.Start();
+            using (Main main = Window.Open())
+            {
+                main.Get<System.Windows.Forms.Timer>("timer1").Enabled = false;
+                ConnectManual(main, com, false);
+                Assert.True(fake.Pending()); // the window opened the port
+                using (TcpClient device = fake.AcceptTcpClient())
+                {
+                    fake.Stop();
+                    device.NoDelay = true;
+                    test(main, device, com);
+                }
+            }
+        }
+
+        [Fact]
+        public void AutoConnectFindsTheDeviceAndShowsItsVersion()
+        {
+            WithDevice((main, box, com) =>
+            {
+                ToolStripLabel status = main.Get<ToolStripLabel>("toolStripTextBox1");
+                Assert.Equal("Offline", status.Text);
+                // Auto (the default): timer1 opens a port that answers, timer4 says hello.
+                Assert.True(Window.Until(() => main.Get<bool>("connected")));
+                // (another DspBox may run on a lower COMn)
+                string port = main.Get<TextBox>("textBox4").Text;
+                Assert.StartsWith("COM", port);
+                Assert.Equal("1.2", main.Get<TextBox>("textBox2").Text);
+                Assert.Equal(port + "  V1.2", status.Text);
+            });
         }
 
         [Fact]
         public void ASliderChangeReachesTheDevice()
         {
-            int com = Window.FreeCom();
-            var box = new DspBox.Device(com);
-            box.Start();
-            try
+            WithDevice((main, box, com) =>
             {
-                using (Main main = Window.Open())
-                {
-                    ConnectManual(main, com);
-                    main.Get<TrackBar>("tb01").Value = 42;
-                    main.Fire("tbs", "tb01");
-                    main.Call("timer4_Tick", null, null);
-                    Assert.True(Window.Until(() => box[1] == 42));
-                    Assert.Equal("42", main.Get<Label>("lb01").Text);
-                }
-            }
-            finally
-            {
-                box.Stop();
-            }
+                ConnectManual(main, com);
+                main.Get<TrackBar>("tb01").Value = 42;
+                main.Fire("tbs", "tb01");
+                main.Call("timer4_Tick", null, null);
+                Assert.True(Window.Until(() => box[1] == 42));
+                Assert.Equal("42", main.Get<Label>("lb01").Text);
+            });
         }
 
         [Fact]
         public void AValueTheDeviceSendsIsShownAndNotEchoed()
         {
-            int com = Window.FreeCom();
-            var box = new DspBox.Device(com);
-            box.Start();
-            try
+            WithDevice((main, box, com) =>
             {
-                using (Main main = Window.Open())
-                {
-                    ConnectManual(main, com);
-                    box.Send(0x41, -35); // EQ gain -3.5 dB: a negative 16-bit value
-                    Assert.True(Window.Until(() => main.Get<TextBox>("ib41").Text == "-3.5"));
-                    Assert.Equal(-35, main.Get<TrackBar>("tb41").Value);
-                    main.Call("timer4_Tick", null, null);
-                    string log = main.Get<RichTextBox>("richTextBox1").Text;
-                    Assert.Contains("TX 5A 01 00 00", log);
-                    Assert.DoesNotContain("TX A5", log);
-                }
-            }
-            finally
-            {
-                box.Stop();
-            }
+                ConnectManual(main, com);
+                box.Send(0x41, -35); // EQ gain -3.5 dB: a negative 16-bit value
+                Assert.True(Window.Until(() => main.Get<TextBox>("ib41").Text == "-3.5"));
+                Assert.Equal(-35, main.Get<TrackBar>("tb41").Value);
+                main.Call("timer4_Tick", null, null);
+                string log = main.Get<RichTextBox>("richTextBox1").Text;
+                Assert.Contains("TX 5A 01 00 00", log);
+                Assert.DoesNotContain("TX A5", log);
+            });
         }
 
         [Fact]
@@ -140,135 +146,96 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void StoreToSlot3ThenChangeThenRecall3Restores()
         {
-            int com = Window.FreeCom();
-            var box = new DspBox.Device(com);
-            box.Start();
-            try
+            WithDevice((main, box, com) =>
             {
-                using (Main main = Window.Open())
-                {
-                    ConnectManual(main, com);
-                    TrackBar tb = main.Get<TrackBar>("tb01");
-                    main.Fire("button11_Click", "button11"); // slot 3 (empty yet)
-                    Assert.Equal("3", main.Get<Label>("label136").Text);
-                    tb.Value = 42;
-                    main.Fire("tbs", "tb01");
-                    main.Call("timer4_Tick", null, null);
-                    Assert.True(Window.Until(() => box[1] == 42));
-                    main.Fire("button25_Click", "button25");
-                    main.Call("timer4_Tick", null, null);
-                    Assert.True(Window.Until(() => main.Get<TextBox>("inftext").Text == "Stored in slot 3"));
-                    tb.Value = 7;
-                    main.Fire("tbs", "tb01");
-                    main.Call("timer4_Tick", null, null);
-                    Assert.True(Window.Until(() => box[1] == 7));
-                    main.Fire("button11_Click", "button11");
-                    main.Call("timer4_Tick", null, null);
-                    Assert.True(Window.Until(() => main.Get<TextBox>("inftext").Text == "Slot 3 recalled"));
-                    Assert.Equal(42, tb.Value);
-                    Assert.Equal("42", main.Get<Label>("lb01").Text);
-                }
-            }
-            finally
-            {
-                box.Stop();
-            }
+                ConnectManual(main, com);
+                TrackBar tb = main.Get<TrackBar>("tb01");
+                main.Fire("button11_Click", "button11"); // slot 3 (empty yet)
+                Assert.Equal("3", main.Get<Label>("label136").Text);
+                tb.Value = 42;
+                main.Fire("tbs", "tb01");
+                main.Call("timer4_Tick", null, null);
+                Assert.True(Window.Until(() => box[1] == 42));
+                main.Fire("button25_Click", "button25");
+                main.Call("timer4_Tick", null, null);
+                Assert.True(Window.Until(() => main.Get<TextBox>("inftext").Text == "Stored in slot 3"));
+                tb.Value = 7;
+                main.Fire("tbs", "tb01");
+                main.Call("timer4_Tick", null, null);
+                Assert.True(Window.Until(() => box[1] == 7));
+                main.Fire("button11_Click", "button11");
+                main.Call("timer4_Tick", null, null);
+                Assert.True(Window.Until(() => main.Get<TextBox>("inftext").Text == "Slot 3 recalled"));
+                Assert.Equal(42, tb.Value);
+                Assert.Equal("42", main.Get<Label>("lb01").Text);
+            });
         }
 
         [Fact]
         public void FramesAreCutAcrossSplitReadsAndStrayBytesDropped()
         {
-            int com = Window.FreeCom();
-            var fake = new TcpListener(IPAddress.Loopback, 9600 + com);
-            fake.Start();
-            using (Main main = Window.Open())
+            WithFakeDevice((main, device, com) =>
             {
-                ConnectManual(main, com, false);
-                Assert.True(fake.Pending()); // the window opened the port
-                using (TcpClient device = fake.AcceptTcpClient())
+                // stray 00, then A5 01 00 | 2A, stray 7F, then 5A 01 | 01 02, strays 00 00
+                byte[][] reads = { new byte[] { 0x00, 0xA5, 0x01, 0x00 }, new byte[] { 0x2A, 0x7F, 0x5A, 0x01 }, new byte[] { 0x01, 0x02, 0x00, 0x00 } };
+                foreach (byte[] read in reads)
                 {
-                    fake.Stop();
-                    device.NoDelay = true;
-                    // stray 00, then A5 01 00 | 2A, stray 7F, then 5A 01 | 01 02, strays 00 00
-                    byte[][] reads = { new byte[] { 0x00, 0xA5, 0x01, 0x00 }, new byte[] { 0x2A, 0x7F, 0x5A, 0x01 }, new byte[] { 0x01, 0x02, 0x00, 0x00 } };
-                    foreach (byte[] read in reads)
-                    {
-                        device.GetStream().Write(read, 0, read.Length);
-                        Thread.Sleep(150);
-                    }
-                    Assert.True(Window.Until(() => main.Get<bool>("connected")));
-                    Assert.Equal("42", main.Get<Label>("lb01").Text);
-                    Assert.Equal("1.2", main.Get<TextBox>("textBox2").Text);
-                    Assert.EndsWith("RX 2", main.Get<ToolStripLabel>("datadis").Text);
+                    device.GetStream().Write(read, 0, read.Length);
+                    Thread.Sleep(150);
                 }
-            }
+                Assert.True(Window.Until(() => main.Get<bool>("connected")));
+                Assert.Equal("42", main.Get<Label>("lb01").Text);
+                Assert.Equal("1.2", main.Get<TextBox>("textBox2").Text);
+                Assert.EndsWith("RX 2", main.Get<ToolStripLabel>("datadis").Text);
+            });
         }
 
         [Fact]
         public void TheQueueSendsOneFrameAnAddressWithTheNewestValue()
         {
-            int com = Window.FreeCom();
-            var fake = new TcpListener(IPAddress.Loopback, 9600 + com);
-            fake.Start();
-            using (Main main = Window.Open())
+            WithFakeDevice((main, device, com) =>
             {
-                ConnectManual(main, com, false);
-                Assert.True(fake.Pending()); // the window opened the port
-                using (TcpClient device = fake.AcceptTcpClient())
+                device.GetStream().Write(VersionAnswer, 0, 4);
+                Assert.True(Window.Until(() => main.Get<bool>("connected")));
+                Thread.Sleep(100);
+                device.GetStream().Read(new byte[device.Available], 0, device.Available); // hellos so far
+                foreach (int value in new[] { 10, 20 })
                 {
-                    fake.Stop();
-                    device.GetStream().Write(VersionAnswer, 0, 4);
-                    Assert.True(Window.Until(() => main.Get<bool>("connected")));
-                    Thread.Sleep(100);
-                    device.GetStream().Read(new byte[device.Available], 0, device.Available); // hellos so far
-                    foreach (int value in new[] { 10, 20 })
-                    {
-                        main.Get<TrackBar>("tb01").Value = value;
-                        main.Fire("tbs", "tb01");
-                    }
-                    main.Get<TrackBar>("tb02").Value = 5;
-                    main.Fire("tbs", "tb02");
-                    main.Call("timer4_Tick", null, null);
-                    Thread.Sleep(200);
-                    byte[] sent = new byte[device.Available];
-                    device.GetStream().Read(sent, 0, sent.Length);
-                    string frames = BitConverter.ToString(sent).Replace("5A-01-00-00", "").Trim('-').Replace("--", "-");
-                    Assert.Equal("A5-01-00-14-A5-02-00-05", frames);
+                    main.Get<TrackBar>("tb01").Value = value;
+                    main.Fire("tbs", "tb01");
                 }
-            }
+                main.Get<TrackBar>("tb02").Value = 5;
+                main.Fire("tbs", "tb02");
+                main.Call("timer4_Tick", null, null);
+                Thread.Sleep(200);
+                byte[] sent = new byte[device.Available];
+                device.GetStream().Read(sent, 0, sent.Length);
+                string frames = BitConverter.ToString(sent).Replace("5A-01-00-00", "").Trim('-').Replace("--", "-");
+                Assert.Equal("A5-01-00-14-A5-02-00-05", frames);
+            });
         }
 
         [Fact]
         public void ThreeUnansweredHellosInARowMeanOffline()
         {
-            int com = Window.FreeCom();
-            var fake = new TcpListener(IPAddress.Loopback, 9600 + com);
-            fake.Start();
-            using (Main main = Window.Open())
+            WithFakeDevice((main, device, com) =>
             {
-                main.Get<System.Windows.Forms.Timer>("timer1").Enabled = false; // the test ticks it
-                ConnectManual(main, com, false);
-                Assert.True(fake.Pending()); // the window opened the port
-                using (TcpClient device = fake.AcceptTcpClient())
-                {
-                    fake.Stop();
-                    ToolStripLabel status = main.Get<ToolStripLabel>("toolStripTextBox1");
-                    device.GetStream().Write(VersionAnswer, 0, 4);
-                    Assert.True(Window.Until(() => main.Get<bool>("connected")));
-                    main.Call("timer1_Tick", null, null);
-                    main.Call("timer1_Tick", null, null);
-                    device.GetStream().Write(VersionAnswer, 0, 4); // an answer starts the count again
-                    Assert.True(Window.Until(() => main.Get<ToolStripLabel>("datadis").Text.EndsWith("RX 2")));
-                    for (int i = 0; i < 3; i++) main.Call("timer1_Tick", null, null);
-                    Assert.Equal("COM" + com + "  V1.2", status.Text);
-                    Assert.True(main.Get<bool>("connected"));
-                    main.Call("timer1_Tick", null, null);
-                    Assert.Equal("Offline", status.Text);
-                    Assert.False(main.Get<bool>("connected"));
-                    device.ReceiveTimeout = 2000; // the port is closed: the device reads to the end
-                    while (device.GetStream().Read(new byte[64], 0, 64) > 0) { }
-                }
-            }
+                ToolStripLabel status = main.Get<ToolStripLabel>("toolStripTextBox1");
+                device.GetStream().Write(VersionAnswer, 0, 4);
+                Assert.True(Window.Until(() => main.Get<bool>("connected")));
+                main.Call("timer1_Tick", null, null);
+                main.Call("timer1_Tick", null, null);
+                device.GetStream().Write(VersionAnswer, 0, 4); // an answer starts the count again
+                Assert.True(Window.Until(() => main.Get<ToolStripLabel>("datadis").Text.EndsWith("RX 2")));
+                for (int i = 0; i < 3; i++) main.Call("timer1_Tick", null, null);
+                Assert.Equal("COM" + com + "  V1.2", status.Text);
+                Assert.True(main.Get<bool>("connected"));
+                main.Call("timer1_Tick", null, null);
+                Assert.Equal("Offline", status.Text);
+                Assert.False(main.Get<bool>("connected"));
+                device.ReceiveTimeout = 2000; // the port is closed: the device reads to the end
+                while (device.GetStream().Read(new byte[64], 0, 64) > 0) { }
+            });
         }
 
         [Fact]
