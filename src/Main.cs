@@ -1093,7 +1093,7 @@ namespace WindowsFormsApplication1
                 foreach (Control c in cs)
                 {
                     if (!(c is TrackBar)) c.Text = this.Format(a);
-                    else if (!this.muted.Contains(a)) ((TrackBar)c).Value = this.dsp[a];
+                    else ((TrackBar)c).Value = this.dsp[a];
                 }
             }
             if (this.mutes.ContainsKey(a)) this.mutes[a].Text = this.muted.Contains(a) ? "MUTE" : "ON";
@@ -1649,6 +1649,7 @@ namespace WindowsFormsApplication1
                 catch (Exception ex) when (ex is IOException || ex is InvalidOperationException || ex is TimeoutException)
                 {
                     this.Log(ex.Message);
+                    this.Abort(ex.Message);
                     break;
                 }
             }
@@ -1732,6 +1733,7 @@ namespace WindowsFormsApplication1
             this.serialPort1.Close();
             this.connected = false;
             this.sendQueue.Clear();
+            this.Abort("Offline");
             this.toolStripTextBox1.Text = "Offline";
             this.textBox2.Text = this.textBox4.Text = "";
         }
@@ -1866,6 +1868,14 @@ namespace WindowsFormsApplication1
             this.transfer = null;
             this.progressBar1.Value = this.progressBar1.Maximum;
             this.Info(text);
+        }
+
+        /// <summary>Ends a read all, recall or write all that cannot finish, saying why.</summary>
+        private void Abort(string why)
+        {
+            if (this.transfer != null) this.Info(why);
+            this.transfer = null;
+            this.writingAll = false;
         }
 
         private void timer2_Tick(object sender, EventArgs e)

@@ -144,6 +144,22 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
+        public void WriteAllToADeviceThatHasGoneShowsTheErrorNotDone()
+        {
+            WithDevice((main, box, com) =>
+            {
+                ConnectManual(main, com);
+                box.Stop();
+                Thread.Sleep(200);
+                main.Fire("toolStripButton5_Click", "toolStripButton5");
+                main.Call("timer4_Tick", null, null);
+                string info = main.Get<TextBox>("inftext").Text;
+                Assert.NotEqual("Write all done", info);
+                Assert.Contains(info, main.Get<RichTextBox>("richTextBox1").Text);
+            });
+        }
+
+        [Fact]
         public void StoreToSlot3ThenChangeThenRecall3Restores()
         {
             WithDevice((main, box, com) =>
@@ -223,6 +239,7 @@ namespace WindowsFormsApplication1.Tests
                 ToolStripLabel status = main.Get<ToolStripLabel>("toolStripTextBox1");
                 device.GetStream().Write(VersionAnswer, 0, 4);
                 Assert.True(Window.Until(() => main.Get<bool>("connected")));
+                main.Fire("toolStripButton6_Click", "toolStripButton6"); // a read all the device never ends
                 main.Call("timer1_Tick", null, null);
                 main.Call("timer1_Tick", null, null);
                 device.GetStream().Write(VersionAnswer, 0, 4); // an answer starts the count again
@@ -233,6 +250,7 @@ namespace WindowsFormsApplication1.Tests
                 main.Call("timer1_Tick", null, null);
                 Assert.Equal("Offline", status.Text);
                 Assert.False(main.Get<bool>("connected"));
+                Assert.Equal("Offline", main.Get<TextBox>("inftext").Text);
                 device.ReceiveTimeout = 2000; // the port is closed: the device reads to the end
                 while (device.GetStream().Read(new byte[64], 0, 64) > 0) { }
             });

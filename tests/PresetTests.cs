@@ -60,6 +60,7 @@ namespace WindowsFormsApplication1.Tests
         public void BadLinesAreSkippedAndReportedOnceAndValuesClamped()
         {
             File.WriteAllLines(path, new[] { "01=999", "garbage", "FF=3", "01=abc", "0C=-50", "40=50000", "0B=1" });
+            m.Fire("label8_Click", "label8"); // a muted slider shows the loaded value too
             m.Call("LoadPreset", path);
             Assert.Equal(86, m.Get<TrackBar>("tb01").Value);
             Assert.Equal("-9", m.Get<Label>("lb0C").Text);
