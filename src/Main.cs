@@ -955,6 +955,7 @@ namespace WindowsFormsApplication1
         private readonly Dictionary<int, Control> speakers = new Dictionary<int, Control>();
         private readonly Dictionary<int, Point> home = new Dictionary<int, Point>();
         private Point grab;
+        private object pressed;
 
         private readonly List<byte[]> sendQueue = new List<byte[]>();
         private readonly List<byte> received = new List<byte>();
@@ -1196,10 +1197,18 @@ namespace WindowsFormsApplication1
         private void tb0C_MouseMoved(object sender, MouseEventArgs e) { this.SlideStart(sender); }
         private void tb0C_keydown(object sender, KeyEventArgs e) { this.SlideStart(sender); }
 
-        /// <summary>The distance sliders bind this to MouseDown (a press: push undo) and MouseMove (a drag).</summary>
+        /// <summary>
+        /// The distance sliders bind this to MouseDown (a press: push undo) and MouseMove (a drag). Mono counts a
+        /// click on every move, so the press is the first event with a button down since one without.
+        /// </summary>
         private void SpeakerSlide(object sender, MouseEventArgs e)
         {
-            if (e.Clicks > 0) this.SlideStart(sender);
+            if (e.Button == MouseButtons.None) this.pressed = null;
+            else if (this.pressed != sender)
+            {
+                this.pressed = sender;
+                this.SlideStart(sender);
+            }
             else this.SlideMove(sender, e);
         }
 
@@ -1497,7 +1506,7 @@ namespace WindowsFormsApplication1
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e) { this.SelectBand(-1, -1); }
         private void tabControl1_Selected(object sender, TabControlEventArgs e) { this.SelectBand(-1, -1); }
 
-        /// <summary>A click beside the entry boxes takes the focus off them (committing them) and clears the selected band.</summary>
+        /// <summary>A click beside the entry boxes, or a toolbar button that takes no focus, takes the focus off them (committing them) and clears the selected band.</summary>
         private void Unfocus()
         {
             this.ActiveControl = this.chatp_focus;
@@ -1813,6 +1822,7 @@ namespace WindowsFormsApplication1
 
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
+            this.Unfocus();
             if (!this.Online()) return;
             this.transfer = "Writing";
             this.Info(this.transfer);
@@ -1849,6 +1859,7 @@ namespace WindowsFormsApplication1
 
         private void Store()
         {
+            this.Unfocus();
             if (this.Online()) this.Enqueue(0x5A, 3, this.slot);
         }
 
@@ -1925,6 +1936,7 @@ namespace WindowsFormsApplication1
 
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
+            this.Unfocus();
             using (SaveFileDialog dialog = new SaveFileDialog { Filter = "DSP preset (*.dsp)|*.dsp", DefaultExt = "dsp" })
                 if (dialog.ShowDialog(this) == DialogResult.OK) this.SavePreset(dialog.FileName);
         }

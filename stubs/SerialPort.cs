@@ -37,7 +37,7 @@ namespace System.IO.Ports
         private static int TcpPort(string portName)
         {
             int n;
-            if (portName == null || !portName.StartsWith("COM") || !int.TryParse(portName.Substring(3), out n) || n < 1)
+            if (portName == null || !portName.StartsWith("COM", StringComparison.OrdinalIgnoreCase) || !int.TryParse(portName.Substring(3), out n) || n < 1)
                 throw new IOException("The port '" + portName + "' does not exist.");
             return 9600 + n;
         }

@@ -14,10 +14,10 @@ namespace WindowsFormsApplication1.Tests
         static readonly byte[] VersionAnswer = { 0x5A, 0x01, 0x01, 0x02 };
 
         // Manual connect with the window's own button, write the queued hello, wait for the answer if asked.
-        static void ConnectManual(Main main, int com, bool answered = true)
+        static void ConnectManual(Main main, int com, bool answered = true, string name = "COM")
         {
             main.Get<RadioButton>("radioButton19").Checked = true;
-            main.Get<TextBox>("textBox1").Text = "COM" + com;
+            main.Get<TextBox>("textBox1").Text = name + com;
             main.Fire("button8_Click_1", "button8");
             main.Call("timer4_Tick", null, null);
             Assert.True(!answered || Window.Until(() => main.Get<bool>("connected")));
@@ -81,7 +81,7 @@ namespace WindowsFormsApplication1.Tests
         {
             WithDevice((main, box, com) =>
             {
-                ConnectManual(main, com);
+                ConnectManual(main, com, true, "com"); // typed in lower case
                 main.Get<TrackBar>("tb01").Value = 42;
                 main.Fire("tbs", "tb01");
                 main.Call("timer4_Tick", null, null);
@@ -177,13 +177,16 @@ namespace WindowsFormsApplication1.Tests
                 Assert.True(Window.Until(() => main.Get<TextBox>("inftext").Text == "Stored in slot 3"));
                 tb.Value = 7;
                 main.Fire("tbs", "tb01");
+                main.Get<TrackBar>("tb02").Value = 5; // not in the slot: a recall keeps it
+                main.Fire("tbs", "tb02");
                 main.Call("timer4_Tick", null, null);
-                Assert.True(Window.Until(() => box[1] == 7));
+                Assert.True(Window.Until(() => box[1] == 7 && box[2] == 5));
                 main.Fire("button11_Click", "button11");
                 main.Call("timer4_Tick", null, null);
                 Assert.True(Window.Until(() => main.Get<TextBox>("inftext").Text == "Slot 3 recalled"));
                 Assert.Equal(42, tb.Value);
                 Assert.Equal("42", main.Get<Label>("lb01").Text);
+                Assert.Equal(5, box[2]);
             });
         }
 

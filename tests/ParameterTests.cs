@@ -81,6 +81,22 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
+        public void ToolbarStoreAndWriteAllFirstCommitTheBoxBeingTyped()
+        {
+            var q = Online(m);
+            m.Get<TabControl>("tabControl1").SelectedTab = m.Get<TabPage>("tabPage3");
+            TextBox box = m.Get<TextBox>("ib41");
+            m.ActiveControl = box;   // toolbar buttons take no focus: the box does not leave by itself
+            box.Text = "-6";
+            m.Fire("toolStripButton7_Click", "toolStripButton7");
+            Assert.Equal(new[] { "A5-41-FF-C4", "5A-03-00-01" }, q.Select(f => BitConverter.ToString(f)));
+            m.ActiveControl = box;
+            box.Text = "-3";
+            m.Fire("toolStripButton5_Click", "toolStripButton5");
+            Assert.Equal(-30, m.Dsp()[0x41]);
+        }
+
+        [Fact]
         public void PhaseSwitchToggles()
         {
             var q = Online(m);

@@ -51,6 +51,20 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
+        public void APressAndDragOfADistanceSliderIsOneUndoHoveringNone()
+        {
+            TrackBar tb = m.Get<TrackBar>("tb32");
+            int before = tb.Value;
+            m.Fire("trackBar32_Scrollm", "tb32", Mouse(1, 5, 5));   // press
+            tb.Value = before + 20;
+            m.Fire("trackBar32_Scroll", "tb32");
+            m.Fire("trackBar32_Scrollm", "tb32", Mouse(1, 6, 5));   // drag: Mono counts a click on every move
+            m.Fire("trackBar32_Scrollm", "tb32", new MouseEventArgs(MouseButtons.None, 1, 7, 5, 0));   // hover
+            m.Fire("undo_Click", "undo");
+            Assert.Equal(before, tb.Value);
+        }
+
+        [Fact]
         public void ResetPutsEverySpeakerBackAndSendsItsValue()
         {
             Control[] icons = m.Get<Panel>("pbox").Controls.Cast<Control>().ToArray();   // the seven speakers

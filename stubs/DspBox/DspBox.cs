@@ -104,8 +104,7 @@ namespace DspBox
                 else if (f[1] == 3 && slot) this.slots[n] = new SortedDictionary<int, short>(this.registers);
                 else if (f[1] == 4 && slot && this.slots[n] != null)
                 {
-                    this.registers.Clear();
-                    foreach (var r in this.slots[n]) this.registers.Add(r.Key, r.Value);
+                    foreach (var r in this.slots[n]) this.registers[r.Key] = r.Value;
                     AddFrames(answer, this.registers);
                 }
                 else if (f[1] != 4 || !slot) return new byte[0]; // unknown command or slot: no answer
