@@ -14,10 +14,10 @@ namespace WindowsFormsApplication1.Tests
         static readonly byte[] VersionAnswer = { 0x5A, 0x01, 0x01, 0x02 };
 
         // Manual connect with the window's own button, write the queued hello, wait for the answer if asked.
-        static void ConnectManual(Main main, int com, bool answered = true, string name = "COM")
+        static void ConnectManual(Main main, int com, bool answered = true, string prefix = "COM")
         {
             main.Get<RadioButton>("radioButton19").Checked = true;
-            main.Get<TextBox>("textBox1").Text = name + com;
+            main.Get<TextBox>("textBox1").Text = prefix + com;
             main.Fire("button8_Click_1", "button8");
             main.Call("timer4_Tick", null, null);
             Assert.True(!answered || Window.Until(() => main.Get<bool>("connected")));
