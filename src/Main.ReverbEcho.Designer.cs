@@ -176,40 +176,40 @@ public partial class Main : System.Windows.Forms.Form
 			// 
             // panel12
             // 
-            panel12.BackColor = System.Drawing.SystemColors.ControlLight;
-            panel12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            panel12.Controls.Add(this.label182);
-            panel12.Controls.Add(this.label153);
-            panel12.Controls.Add(this.label228);
-            panel12.Controls.Add(this.lb23);
-            panel12.Controls.Add(this.label188);
-            panel12.Controls.Add(this.tb27);
-            panel12.Controls.Add(this.label187);
-            panel12.Controls.Add(this.tb2B);
-            panel12.Controls.Add(this.label185);
-            panel12.Controls.Add(this.tb29);
-            panel12.Controls.Add(this.label184);
-            panel12.Controls.Add(this.tb24);
-            panel12.Controls.Add(this.label183);
-            panel12.Controls.Add(this.tb2A);
-            panel12.Controls.Add(this.label227);
-            panel12.Controls.Add(this.tb28);
-            panel12.Controls.Add(this.lb28);
-            panel12.Controls.Add(this.tb23);
-            panel12.Controls.Add(this.lb24);
-            panel12.Controls.Add(this.lb2A);
-            panel12.Controls.Add(this.lb29);
-            panel12.Controls.Add(this.label186);
-            panel12.Controls.Add(this.lb2B);
-            panel12.Controls.Add(this.panel23);
-            panel12.Controls.Add(this.radioButton13);
-            panel12.Controls.Add(this.lb27);
-            panel12.Controls.Add(this.label140);
-            panel12.Controls.Add(this.radioButton12);
-            panel12.Controls.Add(this.label72);
-            panel12.Controls.Add(this.label70);
+            this.panel12.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.panel12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.panel12.Controls.Add(this.label182);
+            this.panel12.Controls.Add(this.label153);
+            this.panel12.Controls.Add(this.label228);
+            this.panel12.Controls.Add(this.lb23);
+            this.panel12.Controls.Add(this.label188);
+            this.panel12.Controls.Add(this.tb27);
+            this.panel12.Controls.Add(this.label187);
+            this.panel12.Controls.Add(this.tb2B);
+            this.panel12.Controls.Add(this.label185);
+            this.panel12.Controls.Add(this.tb29);
+            this.panel12.Controls.Add(this.label184);
+            this.panel12.Controls.Add(this.tb24);
+            this.panel12.Controls.Add(this.label183);
+            this.panel12.Controls.Add(this.tb2A);
+            this.panel12.Controls.Add(this.label227);
+            this.panel12.Controls.Add(this.tb28);
+            this.panel12.Controls.Add(this.lb28);
+            this.panel12.Controls.Add(this.tb23);
+            this.panel12.Controls.Add(this.lb24);
+            this.panel12.Controls.Add(this.lb2A);
+            this.panel12.Controls.Add(this.lb29);
+            this.panel12.Controls.Add(this.label186);
+            this.panel12.Controls.Add(this.lb2B);
+            this.panel12.Controls.Add(this.panel23);
+            this.panel12.Controls.Add(this.radioButton13);
+            this.panel12.Controls.Add(this.lb27);
+            this.panel12.Controls.Add(this.label140);
+            this.panel12.Controls.Add(this.radioButton12);
+            this.panel12.Controls.Add(this.label72);
+            this.panel12.Controls.Add(this.label70);
             resources.ApplyResources(this.panel12, "panel12");
-            panel12.Name = "panel12";
+            this.panel12.Name = "panel12";
             // 
             // label182
             // 

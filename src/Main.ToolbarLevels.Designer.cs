@@ -5,9 +5,9 @@ namespace WindowsFormsApplication1
         private void InitializeComponentPart7()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
-            label8.ForeColor = System.Drawing.Color.DarkRed;
-            label8.Name = "label8";
-            label8.Click += new System.EventHandler(this.label8_Click);
+            this.label8.ForeColor = System.Drawing.Color.DarkRed;
+            this.label8.Name = "label8";
+            this.label8.Click += new System.EventHandler(this.label8_Click);
             // 
             // lb03
             // 
