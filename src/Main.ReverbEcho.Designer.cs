@@ -9,40 +9,40 @@ public partial class Main : System.Windows.Forms.Form
 	private void InitializeComponentPart4()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
-            CSharpWin.TrackBarColorTable trackbarColorTable1 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable2 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable3 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable4 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable5 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable6 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable7 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable8 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable9 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable10 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable11 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable12 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable13 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable14 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable15 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable16 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable17 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable18 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable19 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable20 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable21 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable22 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable23 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable24 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable25 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable26 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable27 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable28 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable29 = new CSharpWin.TrackBarColorTable();
-            CSharpWin.TrackBarColorTable trackbarColorTable30 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable1 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable2 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable3 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable4 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable5 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable6 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable7 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable8 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable9 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable10 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable11 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable12 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable13 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable14 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable15 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable16 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable17 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable18 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable19 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable20 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable21 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable22 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable23 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable24 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable25 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable26 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable27 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable28 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable29 = new CSharpWin.TrackBarColorTable();
+            CSharpWin.TrackBarColorTable trackBarColorTable30 = new CSharpWin.TrackBarColorTable();
             // 
             // tb2E
             // 
-            this.tb2E.ColorTable = trackbarColorTable27;
+            this.tb2E.ColorTable = trackBarColorTable27;
             resources.ApplyResources(this.tb2E, "tb2E");
             this.tb2E.LargeChange = 1;
             this.tb2E.Maximum = 106;
@@ -66,7 +66,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb31
             // 
-            this.tb31.ColorTable = trackbarColorTable28;
+            this.tb31.ColorTable = trackBarColorTable28;
             resources.ApplyResources(this.tb31, "tb31");
             this.tb31.LargeChange = 1;
             this.tb31.Maximum = 180;
@@ -90,7 +90,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb2D
             // 
-            this.tb2D.ColorTable = trackbarColorTable29;
+            this.tb2D.ColorTable = trackBarColorTable29;
             resources.ApplyResources(this.tb2D, "tb2D");
             this.tb2D.LargeChange = 1;
             this.tb2D.Maximum = 86;
@@ -122,7 +122,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb2C
             // 
-            this.tb2C.ColorTable = trackbarColorTable30;
+            this.tb2C.ColorTable = trackBarColorTable30;
             resources.ApplyResources(this.tb2C, "tb2C");
             this.tb2C.LargeChange = 1;
             this.tb2C.Maximum = 86;
@@ -238,7 +238,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb27
             // 
-            this.tb27.ColorTable = trackbarColorTable1;
+            this.tb27.ColorTable = trackBarColorTable1;
             resources.ApplyResources(this.tb27, "tb27");
             this.tb27.LargeChange = 1;
             this.tb27.Maximum = 180;
@@ -262,7 +262,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb2B
             // 
-            this.tb2B.ColorTable = trackbarColorTable2;
+            this.tb2B.ColorTable = trackBarColorTable2;
             resources.ApplyResources(this.tb2B, "tb2B");
             this.tb2B.LargeChange = 1;
             this.tb2B.Maximum = 99;
@@ -284,7 +284,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb29
             // 
-            this.tb29.ColorTable = trackbarColorTable3;
+            this.tb29.ColorTable = trackBarColorTable3;
             resources.ApplyResources(this.tb29, "tb29");
             this.tb29.LargeChange = 1;
             this.tb29.Maximum = 186;
@@ -308,7 +308,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb24
             // 
-            this.tb24.ColorTable = trackbarColorTable4;
+            this.tb24.ColorTable = trackBarColorTable4;
             resources.ApplyResources(this.tb24, "tb24");
             this.tb24.LargeChange = 1;
             this.tb24.Maximum = 86;
@@ -330,7 +330,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb2A
             // 
-            this.tb2A.ColorTable = trackbarColorTable5;
+            this.tb2A.ColorTable = trackBarColorTable5;
             resources.ApplyResources(this.tb2A, "tb2A");
             this.tb2A.LargeChange = 1;
             this.tb2A.Maximum = 99;
@@ -352,7 +352,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb28
             // 
-            this.tb28.ColorTable = trackbarColorTable6;
+            this.tb28.ColorTable = trackBarColorTable6;
             resources.ApplyResources(this.tb28, "tb28");
             this.tb28.LargeChange = 1;
             this.tb28.Maximum = 186;
@@ -376,7 +376,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb23
             // 
-            this.tb23.ColorTable = trackbarColorTable7;
+            this.tb23.ColorTable = trackBarColorTable7;
             resources.ApplyResources(this.tb23, "tb23");
             this.tb23.LargeChange = 1;
             this.tb23.Maximum = 86;
@@ -807,7 +807,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb22
             // 
-            this.tb22.ColorTable = trackbarColorTable8;
+            this.tb22.ColorTable = trackBarColorTable8;
             resources.ApplyResources(this.tb22, "tb22");
             this.tb22.LargeChange = 1;
             this.tb22.Maximum = 86;
@@ -824,7 +824,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tbB6
             // 
-            this.tbB6.ColorTable = trackbarColorTable9;
+            this.tbB6.ColorTable = trackBarColorTable9;
             resources.ApplyResources(this.tbB6, "tbB6");
             this.tbB6.LargeChange = 1;
             this.tbB6.Maximum = 20000;
@@ -843,7 +843,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tbB3
             // 
-            this.tbB3.ColorTable = trackbarColorTable10;
+            this.tbB3.ColorTable = trackBarColorTable10;
             resources.ApplyResources(this.tbB3, "tbB3");
             this.tbB3.LargeChange = 1;
             this.tbB3.Maximum = 150;
@@ -862,7 +862,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tbB0
             // 
-            this.tbB0.ColorTable = trackbarColorTable11;
+            this.tbB0.ColorTable = trackBarColorTable11;
             resources.ApplyResources(this.tbB0, "tbB0");
             this.tbB0.LargeChange = 1;
             this.tbB0.Maximum = 150;
@@ -881,7 +881,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tbAD
             // 
-            this.tbAD.ColorTable = trackbarColorTable12;
+            this.tbAD.ColorTable = trackBarColorTable12;
             resources.ApplyResources(this.tbAD, "tbAD");
             this.tbAD.LargeChange = 1;
             this.tbAD.Maximum = 150;
@@ -900,7 +900,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tbE9
             // 
-            this.tbE9.ColorTable = trackbarColorTable13;
+            this.tbE9.ColorTable = trackBarColorTable13;
             resources.ApplyResources(this.tbE9, "tbE9");
             this.tbE9.LargeChange = 1;
             this.tbE9.Maximum = 500;
@@ -919,7 +919,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tbEA
             // 
-            this.tbEA.ColorTable = trackbarColorTable14;
+            this.tbEA.ColorTable = trackBarColorTable14;
             resources.ApplyResources(this.tbEA, "tbEA");
             this.tbEA.LargeChange = 1;
             this.tbEA.Maximum = 20000;
@@ -938,7 +938,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tbAA
             // 
-            this.tbAA.ColorTable = trackbarColorTable15;
+            this.tbAA.ColorTable = trackBarColorTable15;
             resources.ApplyResources(this.tbAA, "tbAA");
             this.tbAA.LargeChange = 1;
             this.tbAA.Maximum = 150;
@@ -957,7 +957,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tbA7
             // 
-            this.tbA7.ColorTable = trackbarColorTable16;
+            this.tbA7.ColorTable = trackBarColorTable16;
             resources.ApplyResources(this.tbA7, "tbA7");
             this.tbA7.LargeChange = 1;
             this.tbA7.Maximum = 150;
@@ -976,7 +976,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb21
             // 
-            this.tb21.ColorTable = trackbarColorTable17;
+            this.tb21.ColorTable = trackBarColorTable17;
             resources.ApplyResources(this.tb21, "tb21");
             this.tb21.LargeChange = 1;
             this.tb21.Maximum = 86;
@@ -993,7 +993,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tbB5
             // 
-            this.tbB5.ColorTable = trackbarColorTable18;
+            this.tbB5.ColorTable = trackBarColorTable18;
             resources.ApplyResources(this.tbB5, "tbB5");
             this.tbB5.LargeChange = 1;
             this.tbB5.Maximum = 500;
@@ -1078,7 +1078,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb18
             // 
-            this.tb18.ColorTable = trackbarColorTable19;
+            this.tb18.ColorTable = trackBarColorTable19;
             resources.ApplyResources(this.tb18, "tb18");
             this.tb18.LargeChange = 1;
             this.tb18.Maximum = 86;
@@ -1110,7 +1110,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb16
             // 
-            this.tb16.ColorTable = trackbarColorTable20;
+            this.tb16.ColorTable = trackBarColorTable20;
             resources.ApplyResources(this.tb16, "tb16");
             this.tb16.LargeChange = 1;
             this.tb16.Maximum = 86;
@@ -1137,7 +1137,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb17
             // 
-            this.tb17.ColorTable = trackbarColorTable21;
+            this.tb17.ColorTable = trackBarColorTable21;
             resources.ApplyResources(this.tb17, "tb17");
             this.tb17.LargeChange = 1;
             this.tb17.Maximum = 86;
@@ -1159,7 +1159,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb14
             // 
-            this.tb14.ColorTable = trackbarColorTable22;
+            this.tb14.ColorTable = trackBarColorTable22;
             resources.ApplyResources(this.tb14, "tb14");
             this.tb14.LargeChange = 1;
             this.tb14.Maximum = 86;
@@ -1211,7 +1211,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb1B
             // 
-            this.tb1B.ColorTable = trackbarColorTable23;
+            this.tb1B.ColorTable = trackBarColorTable23;
             resources.ApplyResources(this.tb1B, "tb1B");
             this.tb1B.LargeChange = 1;
             this.tb1B.Maximum = 86;
@@ -1233,7 +1233,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb19
             // 
-            this.tb19.ColorTable = trackbarColorTable24;
+            this.tb19.ColorTable = trackBarColorTable24;
             resources.ApplyResources(this.tb19, "tb19");
             this.tb19.LargeChange = 1;
             this.tb19.Maximum = 86;
@@ -1255,7 +1255,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb1A
             // 
-            this.tb1A.ColorTable = trackbarColorTable25;
+            this.tb1A.ColorTable = trackBarColorTable25;
             resources.ApplyResources(this.tb1A, "tb1A");
             this.tb1A.LargeChange = 1;
             this.tb1A.Maximum = 86;
@@ -1277,7 +1277,7 @@ public partial class Main : System.Windows.Forms.Form
             // 
             // tb15
             // 
-            this.tb15.ColorTable = trackbarColorTable26;
+            this.tb15.ColorTable = trackBarColorTable26;
             resources.ApplyResources(this.tb15, "tb15");
             this.tb15.LargeChange = 1;
             this.tb15.Maximum = 86;
